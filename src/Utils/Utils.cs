@@ -1,0 +1,9 @@
+namespace BillCounterino.Utils
+{
+    public static class Utils
+    {
+        public static void RemoveAllPagesFromNavi()
+        {
+        }
+    }
+}
