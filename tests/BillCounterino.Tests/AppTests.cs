@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using BillCounterino.Interfaces;
 using BillCounterino.Models;
 using BillCounterino.Pages;
@@ -105,25 +108,55 @@ namespace BillCounterino.Tests
             Assert.Equal(100, CalvaliaUser.User.USDBillsValue);
         }
 
-        [Fact]
-        public void ClearZeroesThatCurrencysCountsOnly()
+        [Theory]
+        [InlineData("hu-HU", 720, "0Ft")]
+        [InlineData("hu-HU", 1080, "0Ft")]
+        [InlineData("de-DE", 720, "€0")]
+        [InlineData("de-DE", 1080, "€0")]
+        [InlineData("en-GB", 720, "£0")]
+        [InlineData("en-GB", 1080, "£0")]
+        [InlineData("en-US", 720, "$0")]
+        [InlineData("en-US", 1080, "$0")]
+        public void ClearZeroesThatCurrencysCountsOnly(string culture, int width, string cleared)
         {
-            Start("hu-HU", 1080);
-            Enter("5Ft 3", "EUR", "€0.05 3", "HUF");
-            Assert.Equal("0Ft", Enter("C"));
-            Assert.Equal(0, CalvaliaUser.User._5Ft);
-            Assert.Equal("€0,15", Enter("EUR"));
+            Start(culture, width);
+            foreach (PropertyInfo count in typeof(CalvaliaUser).GetProperties().Where(p => p.PropertyType == typeof(int) && p.CanWrite))
+            {
+                count.SetValue(CalvaliaUser.User, 1);
+            }
+            Assert.Equal(cleared, Enter("C"));
+            CalvaliaUser user = CalvaliaUser.User;
+            Assert.Single(new[] { user.TotalValue, user.GBPTotalValue, user.EURTotalValue, user.USDTotalValue }, total => total == 0);
         }
 
         [Theory]
-        [InlineData(720, typeof(UkC2Page))]
-        [InlineData(1080, typeof(UkCPage))]
-        public void SwitchingCurrencyOpensItInTheSameLayoutAndKeepsTheCounts(int width, Type screen)
+        [InlineData("hu-HU", 720)]
+        [InlineData("hu-HU", 1080)]
+        [InlineData("de-DE", 720)]
+        [InlineData("de-DE", 1080)]
+        [InlineData("en-GB", 720)]
+        [InlineData("en-GB", 1080)]
+        [InlineData("en-US", 720)]
+        [InlineData("en-US", 1080)]
+        public void EachToolbarItemOpensItsCurrencyInTheSameLayout(string culture, int width)
         {
-            Start("en-GB", width);
-            Enter("£5 3", "HUF", "5Ft 1");
-            Assert.Equal("£15", Enter("GBP"));
-            Assert.IsType(screen, TerminalPlatform.TopPage(_app));
+            var screens = width < 800
+                ? new Dictionary<string, Type> { ["HUF"] = typeof(CounterPage2byRowPage), ["EUR"] = typeof(EUR2CPage), ["GBP"] = typeof(UkC2Page), ["USD"] = typeof(USD2CPage) }
+                : new Dictionary<string, Type> { ["HUF"] = typeof(CounterPage), ["EUR"] = typeof(EURCPage), ["GBP"] = typeof(UkCPage), ["USD"] = typeof(USDCPage) };
+            foreach (ToolbarItem item in Start(culture, width).ToolbarItems)
+            {
+                Start(culture, width);
+                Enter(item.Text);
+                Assert.IsType(screens[item.Text], TerminalPlatform.TopPage(_app));
+            }
+        }
+
+        [Fact]
+        public void SwitchingCurrencyKeepsTheCounts()
+        {
+            Start("en-GB", 720);
+            Assert.Equal("£15", Enter("£5 3", "HUF", "5Ft 1", "GBP"));
+            Assert.Equal("5Ft", Enter("HUF"));
         }
 
         [Fact]
