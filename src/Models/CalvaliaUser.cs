@@ -237,11 +237,11 @@ namespace BillCounterino.Models
             return User._500Ft * 500 + User._1000Ft * 1000 + User._2000Ft * 2000 + User._5000Ft * 5000 + User._10000Ft * 10000 + User._20000Ft * 20000;
         }
         /// <summary>
-        /// Counts pieces for GBP1F through GBP50F only, not value.
+        /// Counts pieces for the pound notes, GBP1F through GBP100F, not value.
         /// </summary>
         public static int TotalBillsGBP()
         {
-            return User.GBP1F + User.GBP2F + User.GBP5F + User.GBP10F + User.GBP20F + User.GBP50F;
+            return User.GBP1F + User.GBP2F + User.GBP5F + User.GBP10F + User.GBP20F + User.GBP50F + User.GBP100F;
         }
         /// <summary>
         /// Counts pieces for the pence coins, not value.
@@ -258,11 +258,11 @@ namespace BillCounterino.Models
             return TotalBillsGBP() + TotalCoinsGBP();
         }
         /// <summary>
-        /// Counts pieces for EUR5E, EUR10E, EUR20E and EUR50E only, not value.
+        /// Counts pieces for the euro notes, EUR5E through EUR500E, not value.
         /// </summary>
         public static int TotalBillsEUR()
         {
-            return User.EUR5E + User.EUR10E + User.EUR20E + User.EUR50E;
+            return User.EUR5E + User.EUR10E + User.EUR20E + User.EUR50E + User.EUR100E + User.EUR200E + User.EUR500E;
         }
         /// <summary>
         /// Counts pieces for the cent and 1 and 2 euro coins, not value.
@@ -297,6 +297,6 @@ namespace BillCounterino.Models
         /// <summary>
         /// A no-op when nothing is subscribed.
         /// </summary>
-        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs) { if (_PropertyChanged != null) _PropertyChanged(this, eventArgs); }
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs) { _PropertyChanged?.Invoke(this, eventArgs); }
     }
 }

@@ -34,11 +34,11 @@ namespace BillCounterino.Tests
             Assert.Equal(20100, CalvaliaUser.TotalBillsValueUSD());
             Assert.Equal(20254, CalvaliaUser.TotalUSD());
             Assert.Equal(6, CalvaliaUser.TotalCoinsGBP());
-            Assert.Equal(3, CalvaliaUser.TotalBillsGBP());
-            Assert.Equal(9, CalvaliaUser.TotalGBP());
+            Assert.Equal(6, CalvaliaUser.TotalBillsGBP());
+            Assert.Equal(12, CalvaliaUser.TotalGBP());
             Assert.Equal(3, CalvaliaUser.TotalCoinsEUR());
-            Assert.Equal(4, CalvaliaUser.TotalBillsEUR());
-            Assert.Equal(7, CalvaliaUser.TotalEUR());
+            Assert.Equal(8, CalvaliaUser.TotalBillsEUR());
+            Assert.Equal(11, CalvaliaUser.TotalEUR());
 
             CalvaliaUser.User._10000Ft = 2;
             CalvaliaUser.User.NullIt();
