@@ -11,15 +11,10 @@ namespace BillCounterino.PageModels
     /// </summary>
     internal class EURCPageModel : FreshBasePageModel
     {
-        /// <summary>
-        /// Init reads CurrentPage.Navigation first, so CurrentPage must already be set when Init
-        /// runs, or the read throws.
-        /// </summary>
         public override void Init(object initData)
         {
             // hack to remove irrelevant pages from backstack
 
-            _ = CurrentPage.Navigation.ModalStack;
             // Removes CounterPageModel, USDCPageModel and UkCPageModel before base initialisation.
             // The same three are removed again afterwards.
             CoreMethods.RemoveFromNavigation<CounterPageModel>();

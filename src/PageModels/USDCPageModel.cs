@@ -20,8 +20,6 @@ namespace BillCounterino.PageModels
             CoreMethods.RemoveFromNavigation<CounterPageModel>();
             CoreMethods.RemoveFromNavigation<EURCPageModel>();
             CoreMethods.RemoveFromNavigation<UkCPageModel>();
-
-            var navstack = this.CurrentPage.Navigation.NavigationStack;
         }
 
         Command _zeroCommand;

@@ -14,8 +14,6 @@ namespace BillCounterino.PageModels
         public override void Init(object initData)
         {
             base.Init(initData);
-
-            var navstack = this.CurrentPage.Navigation.NavigationStack;
         }
 
         Command _zeroCommand;
