@@ -43,7 +43,7 @@ namespace BillCounterino.PageModels
         /// The command is built on first read and then kept. If zeroCommand is set to null, the
         /// next read builds a new one. The command parameter is ignored.
         /// </summary>
-        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((async) => NullEverything()));
+        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((p) => NullEverything()));
         /// <summary>
         /// Sets all twelve forint counts on the shared CalvaliaUser.User to zero. Counts of other
         /// currencies stay as they are.

@@ -42,7 +42,7 @@ namespace BillCounterino.PageModels
         /// Created on first read. Assigning null to zeroCommand makes the next read create another.
         /// The parameter is ignored.
         /// </summary>
-        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((async) => NullEverything()));
+        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((p) => NullEverything()));
         /// <summary>
         /// Zeroes the twelve forint counts on CalvaliaUser.User, which the two-per-row forint
         /// screen also clears. Other currencies are untouched.

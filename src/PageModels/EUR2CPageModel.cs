@@ -42,7 +42,7 @@ namespace BillCounterino.PageModels
         /// Built on first read and kept. A null stored in zeroCommand makes the next read build it
         /// again. The parameter is ignored.
         /// </summary>
-        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((async) => NullEverything()));
+        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((p) => NullEverything()));
         /// <summary>
         /// Zeroes all fifteen euro counts in one chained assignment. A euro count left out of this
         /// chain is not reset. EURCPageModel clears the same fifteen.

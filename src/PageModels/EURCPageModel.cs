@@ -54,7 +54,7 @@ namespace BillCounterino.PageModels
         /// Created on first read. Storing null in zeroCommand makes the next read create another.
         /// The parameter is ignored.
         /// </summary>
-        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((async) => NullEverything()));
+        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((p) => NullEverything()));
         /// <summary>
         /// Zeroes the same fifteen euro counts as EUR2CPageModel. Counts of other currencies are
         /// untouched.
@@ -85,7 +85,7 @@ namespace BillCounterino.PageModels
             }
         }
 
-        public Command SettingsCommand => settingsCommand ?? (settingsCommand = new Command((async) => InflateSettingsPanel()));
+        public Command SettingsCommand => settingsCommand ?? (settingsCommand = new Command((p) => InflateSettingsPanel()));
         public void InflateSettingsPanel()
         {
         }

@@ -46,7 +46,7 @@ namespace BillCounterino.PageModels
                 // The command is created on first read and kept, so every binding shares one
                 // Command instance.
                 return zeroCommand ?? (zeroCommand = new Command(
-(async) =>
+(p) =>
 {
     NullEverything();
 }

@@ -48,7 +48,7 @@ namespace BillCounterino.PageModels
             {
                 // The command is created on first read and reused afterwards.
                 return zeroCommand ?? (zeroCommand = new Command(
-(async) =>
+(p) =>
 {
     NullEverything();
 }

@@ -41,7 +41,7 @@ namespace BillCounterino.PageModels
         /// Built on the first read and kept. If zeroCommand is set to null, the next read builds a
         /// new one. The parameter is ignored.
         /// </summary>
-        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((async) => NullEverything()));
+        public Command ZeroCommand => zeroCommand ?? (zeroCommand = new Command((p) => NullEverything()));
         /// <summary>
         /// Zeroes all thirteen pound counts, GBP100F included, in one chained assignment. A pound
         /// count left out of the chain keeps its value.

@@ -43,7 +43,7 @@ namespace BillCounterino.PageModels
                 // The command is built on first read and stored through zeroCommand, so later
                 // reads return the same Command.
                 return zeroCommand ?? (zeroCommand = new Command(
-(async) =>
+(p) =>
 {
     NullEverything();
 }
