@@ -1,15 +1,18 @@
-#pragma warning disable 1591
+using BillCounterino.Interfaces;
+using BillCounterino.Models;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace BillCounterino.Pages {
     
     
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class USDCPage : global::Xamarin.Forms.ContentPage {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class USDCPage : ContentPage {
 
         public USDCPage() {
             this.InitializeComponent();
             // Title comes from a static app-wide value, not the XAML.
-            this.Title = global::BillCounterino.Models.CalvaliaUser.AppNameInLocalLanguage;
+            this.Title = CalvaliaUser.AppNameInLocalLanguage;
         }
 
         /// <summary>
@@ -17,9 +20,8 @@ namespace BillCounterino.Pages {
         /// through the platform IAppMethods service instead of navigating.
         /// </summary>
         protected override bool OnBackButtonPressed() {
-            global::Xamarin.Forms.DependencyService.Get<global::BillCounterino.Interfaces.IAppMethods>().CloseApp();
+            DependencyService.Get<IAppMethods>().CloseApp();
             return true;
         }
     }
 }
-#pragma warning restore 1591
