@@ -17,7 +17,7 @@ using Xunit;
 namespace BillCounterino.Tests
 {
     /// <summary>
-    /// The jobs, through App as the head starts it, driven as a user drives the text screen.
+    /// The app as a user works it: started as the head starts it and driven on the text screen.
     /// </summary>
     public class AppTests
     {
